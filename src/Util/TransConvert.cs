@@ -54,10 +54,12 @@ namespace Util
         /// <param name="parameterExpression">传入对象的表达式</param>
         /// <param name="sourceType">传入对象类型</param>
         /// <param name="targetType">传回对象类型</param>
-        private static MemberInitExpression GetExpression(Expression parameterExpression, Type sourceType, Type targetType)
+        /// <param name="parentTypes">正在构造的上层传回对象类型</param>
+        private static MemberInitExpression GetExpression(Expression parameterExpression, Type sourceType, Type targetType, params Type[] parentTypes)
         {
             //成员列表
             var memberBindingList = new List<MemberBinding>();
+            parentTypes = parentTypes.Append(targetType).ToArray();
 
             foreach (var item in targetType.GetProperties().Where(x => x.PropertyType.IsPublic && x.CanWrite))//相同对象主属性s
             {
@@ -71,10 +73,10 @@ namespace Util
                     && sourceProp.PropertyType.IsClass
                     && item.PropertyType != sourceProp.PropertyType)
                 {
-                    if (item.PropertyType != targetType)
+                    var initExpr = GetInitExpression(propertyExpression, sourceProp.PropertyType,
+                                                     item.PropertyType, parentTypes);
+                    if (initExpr != null)
                     {
-                        var initExpr = GetExpression(propertyExpression, sourceProp.PropertyType,
-                                                     item.PropertyType);
                         //temp=temp.Init{属性{列表}}
                         memberBindingList.Add(Expression.Bind(item, initExpr));
                         continue;
@@ -87,6 +89,42 @@ namespace Util
                 memberBindingList.Add(Expression.Bind(item, propertyExpression));
             }
             return Expression.MemberInit(Expression.New(targetType), memberBindingList);//转换
+        }
+
+        /// <summary> 
+        /// 转换类或集合(逐个转换元素),传入为null时传回null,类型正在上层构造(相互引用)时返回null不再递归
+        /// </summary> 
+        private static Expression GetInitExpression(Expression sourceExpression, Type sourceType, Type targetType, Type[] parentTypes)
+        {
+            Expression initExpr;
+            var sourceItemType = GetItemType(sourceType);
+            var targetItemType = GetItemType(targetType);
+            if (sourceItemType != null && targetItemType != null && sourceItemType != targetItemType
+                && sourceItemType.IsClass && targetItemType.IsClass)
+            {
+                //集合.Select(x => 转换x)
+                var itemParameter = Expression.Parameter(sourceItemType, "x");
+                var itemExpr = GetInitExpression(itemParameter, sourceItemType, targetItemType, parentTypes);
+                if (itemExpr == null) return null;
+                var selectExpr = Expression.Call(typeof(Enumerable), "Select", new[] { sourceItemType, targetItemType },
+                                                 sourceExpression, Expression.Lambda(itemExpr, itemParameter));
+                initExpr = targetType.IsArray
+                    ? Expression.Call(typeof(Enumerable), "ToArray", new[] { targetItemType }, selectExpr)
+                    : (Expression)Expression.New(targetType.GetConstructor(new[] { selectExpr.Type }), selectExpr);
+            }
+            else if (parentTypes.Contains(targetType)) return null;
+            else initExpr = GetExpression(sourceExpression, sourceType, targetType, parentTypes);
+            return Expression.Condition(Expression.ReferenceEqual(sourceExpression, Expression.Constant(null)),
+                                        Expression.Constant(null, targetType), initExpr);
+        }
+
+        /// <summary> 
+        /// 集合的元素类型,不是集合返回null
+        /// </summary> 
+        private static Type GetItemType(Type type)
+        {
+            var enumerableType = type.GetInterfaces().FirstOrDefault(x => x.IsGenericType && x.GetGenericTypeDefinition() == typeof(IEnumerable<>));
+            return enumerableType?.GetGenericArguments()[0];
         }
     }
 }
