@@ -110,7 +110,7 @@ namespace Util
                                                  sourceExpression, Expression.Lambda(itemExpr, itemParameter));
                 initExpr = targetType.IsArray
                     ? Expression.Call(typeof(Enumerable), "ToArray", new[] { targetItemType }, selectExpr)
-                    : (Expression)Expression.New(targetType.GetConstructor(new[] { selectExpr.Type }), selectExpr);
+                    : Expression.New(targetType.GetConstructor(new[] { selectExpr.Type }), selectExpr);
             }
             else if (parentTypes.Contains(targetType)) return null;
             else initExpr = GetExpression(sourceExpression, sourceType, targetType, parentTypes);

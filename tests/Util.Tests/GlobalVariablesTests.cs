@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Configuration;
-using Util;
 using Xunit;
 
 namespace Util.Tests
